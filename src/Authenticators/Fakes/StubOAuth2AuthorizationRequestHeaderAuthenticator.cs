@@ -1,0 +1,86 @@
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using RestSharp.Authenticators;
+
+namespace RestSharp.Authenticators.Fakes
+{
+    /// <content>Stub for RestSharp.Authenticators.OAuth2AuthorizationRequestHeaderAuthenticator, which can act as either a test or a fake instance.</content>
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("Stub of OAuth2AuthorizationRequestHeaderAuthenticator")]
+    [StubClass(typeof(OAuth2AuthorizationRequestHeaderAuthenticator))]
+    public class StubOAuth2AuthorizationRequestHeaderAuthenticator : RestSharp.Authenticators.OAuth2AuthorizationRequestHeaderAuthenticator, IStub<OAuth2AuthorizationRequestHeaderAuthenticator>, IStub, IStubObservable, IPartialStub
+    {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, RestSharp.Parameter> GetAuthenticationParameterString;
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// The token goes straight to the base constructor, which runs before InitializeStub. Any
+        /// exception it raises surfaces before the stub is usable.
+        /// </summary>
+        public StubOAuth2AuthorizationRequestHeaderAuthenticator(System.String accessToken) : base(accessToken)
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// Forwards the token type as well; otherwise identical to the single-argument constructor.
+        /// </summary>
+        public StubOAuth2AuthorizationRequestHeaderAuthenticator(System.String accessToken, System.String tokenType) : base(accessToken, tokenType)
+        {
+            this.InitializeStub();
+        }
+
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// With no behavior assigned, falls back to the current default from StubBehaviors, read on
+        /// each access.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>
+        /// With no observer assigned, falls back to the current default from StubObservers, read on
+        /// each access.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using global::System;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.CompilerServices;
+using global::Microsoft.QualityTools.Testing.Fakes;
+using global::Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace RestSharp.Serialization.Xml.Fakes
+{
+    /// <summary>
+    /// Stub type of RestSharp.Serialization.Xml.XmlAttributeDeserializer
+    /// </summary>
+    [StubClass(typeof(XmlAttributeDeserializer))]
+    [DebuggerDisplay("Stub of XmlAttributeDeserializer")]
+    [DebuggerNonUserCode]
+    public class StubXmlAttributeDeserializer : global::RestSharp.Serialization.Xml.XmlAttributeDeserializer, IStub<XmlAttributeDeserializer>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// Sets the stub of XmlAttributeDeserializer.CreateAndMapType(Type type, XElement root)
+        /// </summary>
+        public FakesDelegates.Func<global::System.Type, global::System.Xml.Linq.XElement, object> CreateAndMapTypeXElement;
+        
+        /// <summary>
+        /// Sets the stub of XmlAttributeDeserializer.GetAttributeByName(XElement node, XName name, Boolean ignoreCase)
+        /// </summary>
+        public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Boolean, global::System.Xml.Linq.XAttribute> GetAttributeByNameXElementXNameBoolean;
+        
+        /// <summary>
+        /// Sets the stub of XmlAttributeDeserializer.GetElementByName(XElement root, XName name)
+        /// </summary>
+        public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Xml.Linq.XElement> GetElementByNameXElementXName;
+        
+        /// <summary>
+        /// Sets the stub of XmlAttributeDeserializer.GetValueFromXml(XElement root, XName name, PropertyInfo propertyInfo, Boolean ignoreCase)
+        /// </summary>
+        public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, global::System.Boolean, object> GetValueFromXmlXElementXNamePropertyInfoBoolean;
+        
+        /// <summary>
+        /// Sets the stub of XmlAttributeDeserializer.MapObject(Object obj, XElement node)
+        /// </summary>
+        public FakesDelegates.Func<object, global::System.Xml.Linq.XElement, object> MapObjectXElement;
+
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase
+        {
+            get { return ___callBase; }
+            set { ___callBase = value; }
+        }
+        /// <summary>
+        /// Starts false. Per the property's summary, base methods run instead of the fallback only
+        /// after a test sets it to true.
+        /// </summary>
+        private bool ___callBase = false;
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior = null;
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver = null;
+
+        /// <summary>
+        /// Initializes a new instance
+        /// </summary>
+        public StubXmlAttributeDeserializer()
+        {
+            this.InitializeStub();
+        }
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            // A null field defers to the current global behavior, so assigning null restores the
+            // default.
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            // Same rule for the observer: null means the current global observer is used.
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+
+        /// <summary>
+        /// Each call concatenates one typed stub into the map, so a generic method can be stubbed
+        /// separately for each T it is called with.
+        /// </summary>
+        public void DeserializeOf1IRestResponse<T>(FakesDelegates.Func<global::RestSharp.IRestResponse, T> stub)
+        {
+            this.___deserializeOf1IRestResponses = StubDelegateMap.Concat(this.___deserializeOf1IRestResponses, stub);
+        }
+        /// <summary>
+        /// Stays null until the first DeserializeOf1IRestResponse call.
+        /// </summary>
+        private StubDelegateMap ___deserializeOf1IRestResponses;
+    }
+}
