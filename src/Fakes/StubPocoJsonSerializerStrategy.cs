@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace RestSharp.Fakes
