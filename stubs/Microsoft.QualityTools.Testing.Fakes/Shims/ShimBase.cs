@@ -15,9 +15,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     /// <summary>Base of a shim of one instance of T.</summary>
     public abstract class ShimBase<T> : ShimBase
     {
-        /// <summary>Shims a new, uninitialized T (no constructor runs); an abstract T gets none.</summary>
+        /// <summary>Shims a new, uninitialized T (no constructor runs).</summary>
         protected ShimBase()
-            : this(typeof(T).IsAbstract ? default(T) : (T)RuntimeHelpers.GetUninitializedObject(typeof(T)))
+            : this((T)RuntimeHelpers.GetUninitializedObject(typeof(T)))
         {
         }
 
