@@ -39,6 +39,26 @@ namespace RestSharp.Authenticators.Fakes
             }
         }
 
+        protected override global::RestSharp.Parameter GetAuthenticationParameter(System.String accessToken)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                var handlerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, global::RestSharp.Parameter>(this.GetAuthenticationParameter);
+                instanceObserver.Enter(typeof(OAuth2UriQueryParameterAuthenticator), handlerDelegate, accessToken);
+            }
+            var return0 = GetAuthenticationParameterString;
+            if (return0 != null)
+            {
+                return return0(accessToken);
+            }
+            if (this.___callBase)
+            {
+                return base.GetAuthenticationParameter(accessToken);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubOAuth2UriQueryParameterAuthenticator, global::RestSharp.Parameter>(this, "GetAuthenticationParameter");
+        }
+
         private void InitializeStub()
         {
         }
