@@ -90,6 +90,26 @@ namespace RestSharp.Deserializers.Fakes
             this.___deserializeOf1IRestResponses = Microsoft.QualityTools.Testing.Fakes.Stubs.StubDelegateMap.Concat(this.___deserializeOf1IRestResponses, stub);
         }
         
+        public override T Deserialize<T>(global::RestSharp.IRestResponse response)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::RestSharp.IRestResponse, T> observedDelegate = this.Deserialize<T>;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, response);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::RestSharp.IRestResponse, T> hook;
+            if (this.___deserializeOf1IRestResponses.TryGetValue<Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::RestSharp.IRestResponse, T>>(out hook))
+            {
+                return hook(response);
+            }
+            if (this.___callBase)
+            {
+                return base.Deserialize<T>(response);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubXmlDeserializer, T>(this, "Deserialize");
+        }
+        
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement, System.Xml.Linq.XName, bool, System.Xml.Linq.XAttribute> GetAttributeByNameXElementXNameBoolean;
         
         /// <summary>

@@ -102,5 +102,129 @@ namespace RestSharp.Serialization.Xml.Fakes
         /// Stays null until the first DeserializeOf1IRestResponse call.
         /// </summary>
         private StubDelegateMap ___deserializeOf1IRestResponses;
+
+        public override T Deserialize<T>(global::RestSharp.IRestResponse response)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<global::RestSharp.IRestResponse, T> observedDelegate = this.Deserialize<T>;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, response);
+            }
+            FakesDelegates.Func<global::RestSharp.IRestResponse, T> hook;
+            if (this.___deserializeOf1IRestResponses.TryGetValue<FakesDelegates.Func<global::RestSharp.IRestResponse, T>>(out hook))
+            {
+                return hook(response);
+            }
+            if (this.___callBase)
+            {
+                return base.Deserialize<T>(response);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, T>(this, "Deserialize");
+        }
+
+        protected override object CreateAndMap(global::System.Type t, global::System.Xml.Linq.XElement element)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<global::System.Type, global::System.Xml.Linq.XElement, object> observedDelegate = this.CreateAndMap;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, t, element);
+            }
+            FakesDelegates.Func<global::System.Type, global::System.Xml.Linq.XElement, object> hook = this.CreateAndMapTypeXElement;
+            if ((hook != null))
+            {
+                return hook(t, element);
+            }
+            if (this.___callBase)
+            {
+                return base.CreateAndMap(t, element);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, object>(this, "CreateAndMap");
+        }
+
+        protected override global::System.Xml.Linq.XAttribute GetAttributeByName(global::System.Xml.Linq.XElement root, global::System.Xml.Linq.XName name, bool useExactName)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, bool, global::System.Xml.Linq.XAttribute> observedDelegate = this.GetAttributeByName;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, root, name, useExactName);
+            }
+            FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, bool, global::System.Xml.Linq.XAttribute> hook = this.GetAttributeByNameXElementXNameBoolean;
+            if ((hook != null))
+            {
+                return hook(root, name, useExactName);
+            }
+            if (this.___callBase)
+            {
+                return base.GetAttributeByName(root, name, useExactName);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, global::System.Xml.Linq.XAttribute>(this, "GetAttributeByName");
+        }
+
+        protected override global::System.Xml.Linq.XElement GetElementByName(global::System.Xml.Linq.XElement root, global::System.Xml.Linq.XName name)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Xml.Linq.XElement> observedDelegate = this.GetElementByName;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, root, name);
+            }
+            FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Xml.Linq.XElement> hook = this.GetElementByNameXElementXName;
+            if ((hook != null))
+            {
+                return hook(root, name);
+            }
+            if (this.___callBase)
+            {
+                return base.GetElementByName(root, name);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, global::System.Xml.Linq.XElement>(this, "GetElementByName");
+        }
+
+        protected override object GetValueFromXml(global::System.Xml.Linq.XElement root, global::System.Xml.Linq.XName name, global::System.Reflection.PropertyInfo prop, bool useExactName)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, bool, object> observedDelegate = this.GetValueFromXml;
+                observer.Enter(typeof(global::RestSharp.Serialization.Xml.XmlAttributeDeserializer), observedDelegate, new object[] {
+                            root,
+                            name,
+                            prop,
+                            useExactName});
+            }
+            FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, bool, object> hook = this.GetValueFromXmlXElementXNamePropertyInfoBoolean;
+            if ((hook != null))
+            {
+                return hook(root, name, prop, useExactName);
+            }
+            if (this.___callBase)
+            {
+                return base.GetValueFromXml(root, name, prop, useExactName);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, object>(this, "GetValueFromXml");
+        }
+
+        protected override object Map(object x, global::System.Xml.Linq.XElement root)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object, global::System.Xml.Linq.XElement, object> observedDelegate = this.Map;
+                observer.Enter(typeof(global::RestSharp.Deserializers.XmlDeserializer), observedDelegate, x, root);
+            }
+            FakesDelegates.Func<object, global::System.Xml.Linq.XElement, object> hook = this.MapObjectXElement;
+            if ((hook != null))
+            {
+                return hook(x, root);
+            }
+            if (this.___callBase)
+            {
+                return base.Map(x, root);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubXmlAttributeDeserializer, object>(this, "Map");
+        }
     }
 }
