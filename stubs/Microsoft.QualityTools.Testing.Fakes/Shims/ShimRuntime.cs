@@ -91,6 +91,15 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             lock (Sync)
             {
                 Harmony.UnpatchAll(Harmony.Id);
+                // Unpatching leaves Harmony's recompiled, fully optimized copy of each method in
+                // place, which may have inlined small members that a later context shims. Undoing
+                // the detour brings back the original code instead.
+                var detours = (System.Collections.IDictionary)AccessTools.Field(typeof(Harmony).Assembly.GetType("HarmonyLib.PatchTools"), "detours").GetValue(null);
+                foreach (MethodBase method in Patched)
+                {
+                    (detours[method] as IDisposable)?.Dispose();
+                    detours.Remove(method);
+                }
                 Patched.Clear();
                 Registry.Clear();
                 Behaviors.Clear();
@@ -144,7 +153,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         private static bool ValuePrefix(object __instance, object[] __args, MethodBase __originalMethod, ref object __result)
         {
-            return !TryRun(__originalMethod, __instance, __args, out __result);
+            // __result is left alone when the real code runs: Harmony unboxes it for a value-type
+            // return, so a null there would throw.
+            if (!TryRun(__originalMethod, __instance, __args, out object result))
+                return true;
+            __result = result;
+            return false;
         }
 
         private static bool VoidPrefix(object __instance, object[] __args, MethodBase __originalMethod)
