@@ -75,6 +75,21 @@ namespace RestSharp.Fakes.Tests
         }
 
         [Fact]
+        public void MemberShimSetAfterItsCallersWerePatchedStillAnswers()
+        {
+            var client = new RestClient(Url);
+            var request = new RestRequest("items").AddParameter("page", 1);
+            using (ShimsContext.Create())
+            {
+                ShimRestClient.BehaveAsNotImplemented();
+                ShimRestClient.BehaveAsCurrent();
+                new ShimParameter(request.Parameters[0]).NameGet = () => "size";
+
+                Assert.Equal(new Uri(Url + "/items?size=1"), client.BuildUri(request));
+            }
+        }
+
+        [Fact]
         public void DisposingRestoresTheOriginalCodeForLaterContexts()
         {
             var client = new RestClient(Url);

@@ -91,15 +91,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             lock (Sync)
             {
                 Harmony.UnpatchAll(Harmony.Id);
-                // Unpatching leaves Harmony's recompiled, fully optimized copy of each method in
-                // place, which may have inlined small members that a later context shims. Undoing
-                // the detour brings back the original code instead.
-                var detours = (System.Collections.IDictionary)AccessTools.Field(typeof(Harmony).Assembly.GetType("HarmonyLib.PatchTools"), "detours").GetValue(null);
-                foreach (MethodBase method in Patched)
-                {
-                    (detours[method] as IDisposable)?.Dispose();
-                    detours.Remove(method);
-                }
                 Patched.Clear();
                 Registry.Clear();
                 Behaviors.Clear();
