@@ -12,7 +12,7 @@ namespace RestSharp.Fakes
     [DebuggerDisplay("Stub of PocoJsonSerializerStrategy")]
     [DebuggerNonUserCode]
     public class StubPocoJsonSerializerStrategy : PocoJsonSerializerStrategy, IStub<PocoJsonSerializerStrategy>,
-                                                  IPartialStub
+                                                  IStubObservable, IPartialStub
     {
         /// <summary>
         /// False by default, so serializer methods with no delegate take their result from
