@@ -9,7 +9,7 @@ namespace RestSharp.Fakes
     [StubClass(typeof (Parameter))]
     [DebuggerDisplay("Stub of Parameter")]
     [DebuggerNonUserCode]
-    public class StubParameter : Parameter, IStub<Parameter>, IPartialStub
+    public class StubParameter : Parameter, IStub<Parameter>, IStubObservable, IPartialStub
     {
         /// <summary>
         /// Defaults to false, so an override with no delegate is answered by InstanceBehavior
