@@ -9,7 +9,7 @@ namespace RestSharp.Fakes
     [StubClass(typeof (JsonParameter))]
     [DebuggerDisplay("Stub of JsonParameter")]
     [DebuggerNonUserCode]
-    public class StubJsonParameter : JsonParameter, IStub<JsonParameter>, IPartialStub
+    public class StubJsonParameter : JsonParameter, IStub<JsonParameter>, IStubObservable, IPartialStub
     {
         /// <summary>
         /// Defaults to false, so a method with no delegate assigned is answered by InstanceBehavior

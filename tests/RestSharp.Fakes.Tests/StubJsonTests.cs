@@ -52,5 +52,13 @@ namespace RestSharp.Fakes.Tests
 
             Assert.Null(SimpleJson.SerializeObject(new System.Version(1, 2), strategy));
         }
+
+        [Fact]
+        public void JsonParameterWithCallBaseRunsRealToString()
+        {
+            var parameter = new StubJsonParameter("body", "{}") { CallBase = true };
+
+            Assert.Equal("body={}", parameter.ToString());
+        }
     }
 }
