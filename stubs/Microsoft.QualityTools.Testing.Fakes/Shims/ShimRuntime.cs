@@ -114,8 +114,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 };
             lock (Sync)
             {
-                foreach (MethodBase target in Implementations(method, instance))
-                    Register(target, instance, handler);
+                Register(method, instance, handler);
             }
         }
 
@@ -229,34 +228,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 }
             }
             throw new MissingMethodException(type.FullName, name);
-        }
-
-        /// <summary>The code that runs for a call of method: itself, or the overrides of an abstract or interface member.</summary>
-        private static IEnumerable<MethodBase> Implementations(MethodBase method, object instance)
-        {
-            if (!method.IsAbstract)
-                return new[] { method };
-            IEnumerable<Type> types = instance != null
-                ? new[] { instance.GetType() }
-                : method.DeclaringType.Assembly.GetTypes().Where(t => !t.IsAbstract && !t.ContainsGenericParameters && method.DeclaringType.IsAssignableFrom(t));
-            return types.Select(t => Implementation((MethodInfo)method, t)).Distinct().ToList();
-        }
-
-        private static MethodBase Implementation(MethodInfo method, Type type)
-        {
-            if (method.DeclaringType.IsInterface)
-            {
-                InterfaceMapping map = type.GetInterfaceMap(method.DeclaringType);
-                return map.TargetMethods[Array.IndexOf(map.InterfaceMethods, method)];
-            }
-            RuntimeMethodHandle slot = method.GetBaseDefinition().MethodHandle;
-            for (; ; type = type.BaseType)
-            {
-                MethodInfo found = type.GetMethods(Declared | BindingFlags.Instance)
-                    .FirstOrDefault(m => !m.IsAbstract && m.GetBaseDefinition().MethodHandle == slot);
-                if (found != null)
-                    return found;
-            }
         }
 
         /// <summary>
