@@ -39,6 +39,7 @@ namespace RestSharp.Fakes.Tests
                 Assert.Equal("bound", response.Content);
                 Assert.Equal(HttpStatusCode.Created, response.StatusCode);
                 Assert.Throws<ArgumentNullException>(() => shim.Bind(null));
+                Assert.Throws<NotSupportedException>(() => new ShimRestResponse<string>(new RestResponse<string>()).Bind(new RestResponse<string>()));
             }
 
             Assert.Equal("real", response.Content);

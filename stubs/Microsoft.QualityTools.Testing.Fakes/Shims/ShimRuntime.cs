@@ -100,7 +100,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static void SetShim(Delegate shim, object instance, MethodBase method)
         {
             RequireContext();
-            RefuseSharedCode(method.DeclaringType, method.IsGenericMethod ? method.GetGenericArguments() : Type.EmptyTypes);
             bool takesInstance = !method.IsStatic;
             Func<object, object[], object> handler = null;
             if (shim != null)
@@ -120,6 +119,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         private static void Register(MethodBase method, object instance, Func<object, object[], object> handler)
         {
+            RefuseSharedCode(method.DeclaringType, method.IsGenericMethod ? method.GetGenericArguments() : Type.EmptyTypes);
             method = Key(method);
             if (!Registry.TryGetValue(method, out Detours detours))
                 Registry[method] = detours = new Detours();
