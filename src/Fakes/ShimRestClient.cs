@@ -1890,8 +1890,8 @@ namespace RestSharp.Fakes
             {
                 [ShimMethod("ExecuteAsync", 20)]
                 set {
-                    // The order is IRestRequest, Method, CancellationToken; ExecuteTaskAsync at
-                    // 1830 reverses the last two.
+                    // The order is IRestRequest, Method, CancellationToken; ExecuteTaskAsync
+                    // (ExecuteTaskAsyncIRestRequestCancellationTokenMethod) reverses the last two.
                     ShimRuntime.SetShimPublicInstance(value, typeof(RestClient), null, "ExecuteAsync", typeof(Task<IRestResponse>), new Type[] {typeof(IRestRequest), typeof(Method), typeof(CancellationToken)});
                 }
             }
