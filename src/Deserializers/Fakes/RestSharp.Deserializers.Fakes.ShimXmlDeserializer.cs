@@ -255,7 +255,7 @@ namespace RestSharp.Deserializers.Fakes
         /// <remarks>1 stub(s) can have same or smaller visibility/accessibility then RestSharp.Deserializers.XmlDeserializer.GetAttributeByName(System.Xml.Linq.XElement, System.Xml.Linq.XName, System.Boolean)
         /// 
         /// Method:
-        /// protected virtual XAttribute GetAttributeByName(XElement root, XName xName, bool ignoreNamespace)</remarks>
+        /// protected virtual XAttribute GetAttributeByName(XElement root, XName name, bool useExactName)</remarks>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:BadFaking")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, bool, global::System.Xml.Linq.XAttribute> GetAttributeByNameXElementXNameBoolean
         {
@@ -297,14 +297,14 @@ namespace RestSharp.Deserializers.Fakes
         /// <remarks>1 stub(s) can have same or smaller visibility/accessibility then RestSharp.Deserializers.XmlDeserializer.GetValueFromXml(System.Xml.Linq.XElement, System.Xml.Linq.XName, System.Reflection.PropertyInfo, System.Boolean)
         /// 
         /// Method:
-        /// protected virtual object GetValueFromXml(XElement root, XName xName, PropertyInfo propertyInfo, bool ignoreNamespace)</remarks>
+        /// protected virtual object GetValueFromXml(XElement root, XName name, PropertyInfo prop, bool useExactName)</remarks>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:BadFaking")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, bool, object> GetValueFromXmlXElementXNamePropertyInfoBoolean
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetValueFromXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // Four parameters, ending with the bool ignoreNamespace. The delegate gets them in
+                // Four parameters, ending with the bool useExactName. The delegate gets them in
                 // the same order after the instance that Uncurrify adds.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::RestSharp.Deserializers.XmlDeserializer, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, bool, object>(), typeof(global::RestSharp.Deserializers.XmlDeserializer), this.Instance, "GetValueFromXml", typeof(object), new Type[] {
                         typeof(global::System.Xml.Linq.XElement), 
@@ -608,7 +608,7 @@ namespace RestSharp.Deserializers.Fakes
             /// <remarks>1 stub(s) can have same or smaller visibility/accessibility then RestSharp.Deserializers.XmlDeserializer.GetAttributeByName(System.Xml.Linq.XElement, System.Xml.Linq.XName, System.Boolean)
             /// 
             /// Method:
-            /// protected virtual XAttribute GetAttributeByName(XElement root, XName xName, bool ignoreNamespace)</remarks>
+            /// protected virtual XAttribute GetAttributeByName(XElement root, XName name, bool useExactName)</remarks>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:BadFaking")]
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::RestSharp.Deserializers.XmlDeserializer, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, bool, global::System.Xml.Linq.XAttribute> GetAttributeByNameXElementXNameBoolean
             {
@@ -646,7 +646,7 @@ namespace RestSharp.Deserializers.Fakes
             /// <remarks>1 stub(s) can have same or smaller visibility/accessibility then RestSharp.Deserializers.XmlDeserializer.GetValueFromXml(System.Xml.Linq.XElement, System.Xml.Linq.XName, System.Reflection.PropertyInfo, System.Boolean)
             /// 
             /// Method:
-            /// protected virtual object GetValueFromXml(XElement root, XName xName, PropertyInfo propertyInfo, bool ignoreNamespace)</remarks>
+            /// protected virtual object GetValueFromXml(XElement root, XName name, PropertyInfo prop, bool useExactName)</remarks>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:BadFaking")]
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::RestSharp.Deserializers.XmlDeserializer, global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, bool, object> GetValueFromXmlXElementXNamePropertyInfoBoolean
             {

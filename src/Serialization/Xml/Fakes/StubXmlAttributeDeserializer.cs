@@ -16,12 +16,12 @@ namespace RestSharp.Serialization.Xml.Fakes
     public class StubXmlAttributeDeserializer : global::RestSharp.Serialization.Xml.XmlAttributeDeserializer, IStub<XmlAttributeDeserializer>, IStub, IStubObservable, IPartialStub
     {
         /// <summary>
-        /// Sets the stub of XmlAttributeDeserializer.CreateAndMapType(Type type, XElement root)
+        /// Sets the stub of XmlAttributeDeserializer.CreateAndMap(Type t, XElement element)
         /// </summary>
         public FakesDelegates.Func<global::System.Type, global::System.Xml.Linq.XElement, object> CreateAndMapTypeXElement;
         
         /// <summary>
-        /// Sets the stub of XmlAttributeDeserializer.GetAttributeByName(XElement node, XName name, Boolean ignoreCase)
+        /// Sets the stub of XmlAttributeDeserializer.GetAttributeByName(XElement root, XName name, Boolean useExactName)
         /// </summary>
         public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Boolean, global::System.Xml.Linq.XAttribute> GetAttributeByNameXElementXNameBoolean;
         
@@ -31,12 +31,12 @@ namespace RestSharp.Serialization.Xml.Fakes
         public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Xml.Linq.XElement> GetElementByNameXElementXName;
         
         /// <summary>
-        /// Sets the stub of XmlAttributeDeserializer.GetValueFromXml(XElement root, XName name, PropertyInfo propertyInfo, Boolean ignoreCase)
+        /// Sets the stub of XmlAttributeDeserializer.GetValueFromXml(XElement root, XName name, PropertyInfo prop, Boolean useExactName)
         /// </summary>
         public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::System.Xml.Linq.XName, global::System.Reflection.PropertyInfo, global::System.Boolean, object> GetValueFromXmlXElementXNamePropertyInfoBoolean;
         
         /// <summary>
-        /// Sets the stub of XmlAttributeDeserializer.MapObject(Object obj, XElement node)
+        /// Sets the stub of XmlAttributeDeserializer.Map(Object x, XElement root)
         /// </summary>
         public FakesDelegates.Func<object, global::System.Xml.Linq.XElement, object> MapObjectXElement;
 
@@ -99,7 +99,7 @@ namespace RestSharp.Serialization.Xml.Fakes
             this.___deserializeOf1IRestResponses = StubDelegateMap.Concat(this.___deserializeOf1IRestResponses, stub);
         }
         /// <summary>
-        /// Stays null until the first DeserializeOf1IRestResponse call.
+        /// Stays empty until the first DeserializeOf1IRestResponse call.
         /// </summary>
         private StubDelegateMap ___deserializeOf1IRestResponses;
 
