@@ -46,12 +46,12 @@ namespace RestSharp.Serializers.Fakes
                 {
                     // The observer records a delegate bound to the interface getter, not the test
                     // delegate, so observed calls identify the ContentType property itself.
-                    var __getter = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::RestSharp.Serializers.ISerializer), "ContentType", true, typeof(string));
+                    var __getter = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::RestSharp.Serializers.ISerializer), "ContentType", true, typeof(string));
                     observer.Enter(typeof(global::RestSharp.Serializers.ISerializer), __getter);
                 }
-                var action = ContentTypeGet;
-                if (action != null)
-                    return action.Invoke();
+                var func = ContentTypeGet;
+                if (func != null)
+                    return func.Invoke();
                 // With no getter delegate, the instance behavior decides the result, for example a
                 // default value or an exception.
                 return ((IStub)this).InstanceBehavior.Result<StubISerializer, string>(this, "RestSharp.Serializers.ISerializer.get_ContentType");
@@ -62,7 +62,7 @@ namespace RestSharp.Serializers.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    var __setter = (FakesDelegates.Action<string>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::RestSharp.Serializers.ISerializer), "ContentType", false, typeof(string));
+                    var __setter = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::RestSharp.Serializers.ISerializer), "ContentType", false, typeof(string));
                     // The assigned value is passed to the observer so recorded calls keep their
                     // argument.
                     observer.Enter(typeof(global::RestSharp.Serializers.ISerializer), __setter, value);
@@ -82,12 +82,12 @@ namespace RestSharp.Serializers.Fakes
             {
                 // The observer receives the interface method bound to this stub, so a recorded
                 // call replays through the same dispatch.
-                var __action = new FakesDelegates.Func<object, string>(((global::RestSharp.Serializers.ISerializer)this).Serialize);
-                observer.Enter(typeof(global::RestSharp.Serializers.ISerializer), __action, obj);
+                var __serialize = new FakesDelegates.Func<object, string>(((global::RestSharp.Serializers.ISerializer)this).Serialize);
+                observer.Enter(typeof(global::RestSharp.Serializers.ISerializer), __serialize, obj);
             }
-            var action = SerializeObject;
-            if (action != null)
-                return action.Invoke(obj);
+            var func = SerializeObject;
+            if (func != null)
+                return func.Invoke(obj);
             // The method name string identifies the member to the fallback behavior when
             // SerializeObject is unset.
             return ((IStub)this).InstanceBehavior.Result<StubISerializer, string>(this, "RestSharp.Serializers.ISerializer.Serialize");
