@@ -34,7 +34,7 @@ namespace RestSharp.Fakes
             // never invoked as null.
             var delegateInstance = this.DeserializeObjectObjectType;
             if (delegateInstance != null)
-                return (global::System.Object)delegateInstance(value, type);
+                return delegateInstance(value, type);
 
             return ((IStub)this).InstanceBehavior.Result<StubIJsonSerializerStrategy, object>(this, "RestSharp.IJsonSerializerStrategy.DeserializeObject");
         }
@@ -54,7 +54,7 @@ namespace RestSharp.Fakes
             }
             var delegateInstance = this.TrySerializeNonPrimitiveObjectObjectObjectOut;
             if (delegateInstance != null)
-                return (global::System.Boolean)delegateInstance(input, out output);
+                return delegateInstance(input, out output);
             var behavior = ((IStub)this).InstanceBehavior;
             // C# requires output to be assigned on every path, so the default behaviour fills it
             // before the result is fetched.
